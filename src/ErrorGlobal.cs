@@ -40,13 +40,8 @@ namespace ModelData
         RESPONSE_CODE_07 = 7,
         [Description("CODE_08")]
         RESPONSE_CODE_08 = 8,
-        /// <summary>
-        /// The number, not the name suffix, is what goes over the wire. This member is 15, while 9
-        /// belongs to ERR_COMMUNICATION below. Casting an incoming 9 therefore gives
-        /// ERR_COMMUNICATION, and casting 15 gives RESPONSE_CODE_09.
-        /// </summary>
         [Description("CODE_09")]
-        RESPONSE_CODE_09 = 15,
+        RESPONSE_CODE_09 = 9,
         [Description("CODE_10")]
         RESPONSE_CODE_10 = 10,
         [Description("CODE_11")]
@@ -58,12 +53,10 @@ namespace ModelData
         [Description("CODE_14")]
         RESPONSE_CODE_14 = 14,
         /// <summary>
-        /// Holds number 9, between RESPONSE_CODE_14 and RESPONSE_CODE_16 in the source. Source
-        /// order has no effect on the values, so reordering members is harmless, but renumbering is
-        /// not.
+        /// Holds number 15, the processor's response code 15 (communication cut, DES_RESPONSE_CODE.CODE_15).
         /// </summary>
         [Description("RESPONSE_CODE_CODE_15 = ERR_COMMUNICATION")]
-        ERR_COMMUNICATION = 9,
+        ERR_COMMUNICATION = 15,
         [Description("CODE_16")]
         RESPONSE_CODE_16 = 16,
 	    [Description("CODE_17")]
