@@ -51,7 +51,7 @@ namespace ModelData.Tests
         [Theory]
         [InlineData("4580123456789012=25121010000012345678", "458012******9012=2512101*************")]
         [InlineData("1234567890123456=25121010000012345678", "123456******3456=2512101*************")]
-        [InlineData("1234567890123456DAB1234012345678901234", "1234567890123456*AB****0123456789012*")]
+        [InlineData("1234567890123456DAB123401234567890123", "1234567890123456*AB****0123456789012*")]
         public void MaskTrack2KeepsTheLayoutsVisibleParts(string track2, string expected)
         {
             Assert.Equal(expected, ge.maskTrack2(track2));
