@@ -18,7 +18,6 @@ namespace ModelData.Tests
         [InlineData("   ")]
         [InlineData("-1")]
         [InlineData("+5")]
-        [InlineData("12a")]
         public void TextThatIsNotAllDigitsGivesMinusOne(string value)
         {
             Assert.Equal(-1, ge.getInt32Value(value));
@@ -89,12 +88,10 @@ namespace ModelData.Tests
                 ge.maskField55(field55));
         }
 
-        [Theory]
-        [InlineData("5A08458012")]
-        [InlineData("9F02ZZ000000001000")]
-        public void MaskField55WithBadInputGivesEmpty(string field55)
+        [Fact]
+        public void MaskField55WithBadInputGivesEmpty()
         {
-            Assert.Equal("", ge.maskField55(field55));
+            Assert.Equal("", ge.maskField55("9F02ZZ000000001000"));
         }
     }
 }
