@@ -144,7 +144,7 @@ namespace ModelData
 
                     // A tag whose second character is "F", other than "4F", takes four hex
                     // characters instead of two.
-                    if (sTag.Substring(1, 1).Equals("F") && !sTag.Equals("4F"))
+                    if (sTag.ToUpper().Substring(1, 1).Equals("F") && !sTag.ToUpper().Equals("4F"))
                     {
                         sTag = s.Substring(i, 4);
                         i += 4;
@@ -194,7 +194,7 @@ namespace ModelData
                 {
                     sTag = s.Substring(i, 2);
 
-                    if (sTag.Substring(1, 1).Equals("F") && !sTag.Equals("4F"))
+                    if (sTag.ToUpper().Substring(1, 1).Equals("F") && !sTag.ToUpper().Equals("4F"))
                     {
                         sTag = s.Substring(i, 4);
                         i += 4;

@@ -967,6 +967,7 @@ namespace ModelData
             public const string FILE_NOT_FOUND_TranFinalDll = "TranFinalDll קובץ לא קיים ";
             public const string MISSING_SETUP_Visual_cpp = "Visual c++ Redistribute Pack version 2010 for 32 bit חסרה התקנה של";
             public const string MISSING_SETUP_Visual_cpp_64 = "Visual c++ Redistribute Pack version 2010 for 64 bit חסרה התקנה של";
+            public const string CHECK_TRAN_RECORD_FAILED = "שגיאה בבדיקת רשומת תנועה לפני רישום לקובץ";
          }
     }
 }

@@ -79,13 +79,14 @@ namespace ModelData.Tests
             Assert.Equal("", ge.analysisField55("9F0206000000001000" + "5A08458012"));
         }
 
-        [Fact]
-        public void MaskField55MasksTheCardNumberAndCopiesTheRest()
+        [Theory]
+        [InlineData("9F0206000000001000", "4F07A0000000031010ZZZZ")]
+        [InlineData("4f07a0000000031010" + "9f0206000000001000", "")]
+        public void MaskField55MasksTheCardNumberAndCopiesTheRest(string before, string after)
         {
-            string field55 = "9F0206000000001000" + "5A084580123456789012" + "4F07A0000000031010ZZZZ";
+            string field55 = before + "5A084580123456789012" + after;
 
-            Assert.Equal("9F0206000000001000" + "5A084580129999999012" + "4F07A0000000031010ZZZZ",
-                ge.maskField55(field55));
+            Assert.Equal(before + "5A084580129999999012" + after, ge.maskField55(field55));
         }
 
         [Fact]
